@@ -6,6 +6,11 @@ namespace WindowsApplication1
 {
     sealed class Module1
     {
+        [STAThread]
+        public static void Main()
+        {
+            Application.Run(My.MyProject.Forms.Form1);
+        }
         [DllImport("Port", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
         public static extern int OPENCOM([MarshalAs(UnmanagedType.VBByRefStr)] ref string A);
         [DllImport("Port", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
