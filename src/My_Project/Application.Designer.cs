@@ -54,7 +54,7 @@ namespace WindowsApplication1.My {
             public WindowsApplication1.AboutBox1 AboutBox1 {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    this.m_AboutBox1 = ((WindowsApplication1.AboutBox1)(Create__Instance__(this.m_AboutBox1)));
+                    this.m_AboutBox1 = Create__Instance__(this.m_AboutBox1);
                     return this.m_AboutBox1;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -72,7 +72,7 @@ namespace WindowsApplication1.My {
             public WindowsApplication1.Form1 Form1 {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    this.m_Form1 = ((WindowsApplication1.Form1)(Create__Instance__(this.m_Form1)));
+                    this.m_Form1 = Create__Instance__(this.m_Form1);
                     return this.m_Form1;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -108,10 +108,8 @@ namespace WindowsApplication1.My {
                         return new T();
                     }
                     catch (global::System.Reflection.TargetInvocationException exc) when (SetProjectError(exc) && exc.InnerException != null) {
-                        string resource = "WinForms_SeeInnerException";
-                        string message = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString(resource, new string[] {
-                                exc.InnerException.Message});
-                        throw new System.InvalidOperationException(message, exc.InnerException);
+                        throw new System.InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[] {
+                                exc.InnerException.Message}), exc.InnerException);
                     }
                     finally {
                         m_FormBeingCreated.Remove(typeof(T));
