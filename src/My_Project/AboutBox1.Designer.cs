@@ -161,12 +161,12 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				if (this._ButtonOK != null) {
-					this._ButtonOK.Click -= new System.EventHandler(this.ButtonOK_Click1);
+					this._ButtonOK.Click -= new System.EventHandler(this.ButtonOK_Click);
 				}
 
 				this._ButtonOK = value;
 				if (this._ButtonOK != null) {
-					this._ButtonOK.Click += new System.EventHandler(this.ButtonOK_Click1);
+					this._ButtonOK.Click += new System.EventHandler(this.ButtonOK_Click);
 				}
 
 			}
@@ -209,7 +209,7 @@ namespace WindowsApplication1
         }
 		private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
 
-				private void ButtonOK_Click1(object sender, EventArgs e) {
+				private void ButtonOK_Click(object sender, EventArgs e) {
 				Close();
 				}
 
